@@ -1,0 +1,17 @@
+using System.Configuration;
+using System.Data.Entity.Core.EntityClient;
+using ClassLibrary1;
+using Xunit;
+
+public class ContextTests
+{
+    [Fact]
+    public void OpensFromEachConnectionSource()
+    {
+        var connectionString = ConfigurationManager.ConnectionStrings["meltaza_testEntities1"].ConnectionString;
+        foreach (var context in new[] { new meltaza_testEntities1(), new meltaza_testEntities1(connectionString), new meltaza_testEntities1(new EntityConnection(connectionString)) })
+        {
+            Assert.Equal("meltaza_testEntities1", context.DefaultContainerName);
+        }
+    }
+}
