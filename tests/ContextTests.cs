@@ -1,7 +1,8 @@
 using System.Configuration;
 using System.Data.Entity.Core.EntityClient;
-using ClassLibrary1;
 using Xunit;
+
+namespace ClassLibrary1;
 
 public class ContextTests
 {
